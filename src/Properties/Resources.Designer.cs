@@ -1,0 +1,28 @@
+namespace yjtk.Properties
+{
+    using System.Drawing;
+    using System.Resources;
+
+    /// <summary>
+    /// Strongly typed access to Properties/Resources.resx.
+    /// </summary>
+    internal class Resources
+    {
+        private static ResourceManager resourceMan;
+
+        internal static ResourceManager ResourceManager
+        {
+            get
+            {
+                if (resourceMan == null)
+                    resourceMan = new ResourceManager("yjtk.Properties.Resources", typeof(Resources).Assembly);
+                return resourceMan;
+            }
+        }
+
+        internal static Bitmap _945172d6983aa96006088b14
+        {
+            get { return (Bitmap)ResourceManager.GetObject("_945172d6983aa96006088b14"); }
+        }
+    }
+}

@@ -8,7 +8,7 @@ namespace yjtk
 {
     public partial class tjfx : Form
     {
-        static string oleDBString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\" + helper.tk_name + ";Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER";
+        string oleDBString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\" + helper.tk_name + ";Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER";
         public tjfx()
         {
             InitializeComponent();

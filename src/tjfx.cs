@@ -63,6 +63,8 @@ namespace yjtk
             {
                 // With no rows only the grid is shown. Everything below needs at least one row for
                 // the min/max start values and the average.
+                graphic.Dispose();
+                penX.Dispose();
                 this.pictureBox_tjxf.Image = bit;
                 return;
             }
@@ -182,6 +184,10 @@ namespace yjtk
             else
                 graphic.DrawString("平均正确率：" + zql * 100 + "%",
                     new Font("宋体", 9), Brushes.Green, new PointF(pointZero.X, pointZero.Y - 380));
+            graphic.Dispose();
+            penX.Dispose();
+            penYellow.Dispose();
+            penLine.Dispose();
             //图片控件引用显示
             this.pictureBox_tjxf.Image = bit;
         }

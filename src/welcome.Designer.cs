@@ -231,7 +231,7 @@ namespace yjtk
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackgroundImage = global::yjtk.Properties.Resources._945172d6983aa96006088b14;
+            this.BackgroundImage = global::yjtk.Properties.Resources.background;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.ClientSize = new System.Drawing.Size(516, 378);
             this.Controls.Add(this.panel1);

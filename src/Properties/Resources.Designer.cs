@@ -20,9 +20,9 @@ namespace yjtk.Properties
             }
         }
 
-        internal static Bitmap _945172d6983aa96006088b14
+        internal static Bitmap background
         {
-            get { return (Bitmap)ResourceManager.GetObject("_945172d6983aa96006088b14"); }
+            get { return (Bitmap)ResourceManager.GetObject("background"); }
         }
     }
 }

@@ -37,7 +37,7 @@ namespace yjtk
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(tjfx));
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
-            this.pictureBox_tjxf = new System.Windows.Forms.PictureBox();
+            this.pictureBox_tjfx = new System.Windows.Forms.PictureBox();
             this.groupBox_tjfxb = new System.Windows.Forms.GroupBox();
             this.dataGridView_tjfxb = new System.Windows.Forms.DataGridView();
             this.tjfxrqDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -56,7 +56,7 @@ namespace yjtk
             this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
             this.splitContainer1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox_tjxf)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox_tjfx)).BeginInit();
             this.groupBox_tjfxb.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_tjfxb)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.统计分析表BindingSource)).BeginInit();
@@ -76,7 +76,7 @@ namespace yjtk
             // 
             // splitContainer1.Panel1
             // 
-            this.splitContainer1.Panel1.Controls.Add(this.pictureBox_tjxf);
+            this.splitContainer1.Panel1.Controls.Add(this.pictureBox_tjfx);
             // 
             // splitContainer1.Panel2
             // 
@@ -85,15 +85,15 @@ namespace yjtk
             this.splitContainer1.SplitterDistance = 550;
             this.splitContainer1.TabIndex = 0;
             // 
-            // pictureBox_tjxf
+            // pictureBox_tjfx
             // 
-            this.pictureBox_tjxf.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pictureBox_tjxf.Location = new System.Drawing.Point(0, 0);
-            this.pictureBox_tjxf.Name = "pictureBox_tjxf";
-            this.pictureBox_tjxf.Size = new System.Drawing.Size(550, 516);
-            this.pictureBox_tjxf.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pictureBox_tjxf.TabIndex = 0;
-            this.pictureBox_tjxf.TabStop = false;
+            this.pictureBox_tjfx.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pictureBox_tjfx.Location = new System.Drawing.Point(0, 0);
+            this.pictureBox_tjfx.Name = "pictureBox_tjfx";
+            this.pictureBox_tjfx.Size = new System.Drawing.Size(550, 516);
+            this.pictureBox_tjfx.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.pictureBox_tjfx.TabIndex = 0;
+            this.pictureBox_tjfx.TabStop = false;
             // 
             // groupBox_tjfxb
             // 
@@ -239,7 +239,7 @@ namespace yjtk
             this.splitContainer1.Panel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).EndInit();
             this.splitContainer1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox_tjxf)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox_tjfx)).EndInit();
             this.groupBox_tjfxb.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_tjfxb)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.统计分析表BindingSource)).EndInit();
@@ -260,7 +260,7 @@ namespace yjtk
         private tkDataSet2 tkDataSet2;
         private System.Windows.Forms.BindingSource 统计分析表BindingSource;
         private yjtk.tkDataSet2TableAdapters.统计分析表TableAdapter 统计分析表TableAdapter;
-        private System.Windows.Forms.PictureBox pictureBox_tjxf;
+        private System.Windows.Forms.PictureBox pictureBox_tjfx;
         private System.Windows.Forms.DataGridViewTextBoxColumn tjfxrqDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn tjfxsztlDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn tjfxzqlDataGridViewTextBoxColumn;

@@ -65,7 +65,7 @@ namespace yjtk
                 // the min/max start values and the average.
                 graphic.Dispose();
                 penX.Dispose();
-                this.pictureBox_tjxf.Image = bit;
+                this.pictureBox_tjfx.Image = bit;
                 return;
             }
             // tjfx_rq must be a non-null date; DBNull fails the cast.
@@ -189,7 +189,7 @@ namespace yjtk
             penYellow.Dispose();
             penLine.Dispose();
             //图片控件引用显示
-            this.pictureBox_tjxf.Image = bit;
+            this.pictureBox_tjfx.Image = bit;
         }
     }
 }

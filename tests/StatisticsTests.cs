@@ -16,7 +16,7 @@ namespace yjtk.Tests
         // The chart's bars are drawn in yellow.
         static bool HasBars(tjfx statistics)
         {
-            Bitmap chart = (Bitmap)Ui.Find<PictureBox>(statistics, "pictureBox_tjxf").Image;
+            Bitmap chart = (Bitmap)Ui.Find<PictureBox>(statistics, "pictureBox_tjfx").Image;
             for (int x = 40; x < 420; x++)
                 for (int y = 300; y < 420; y++)
                     if (chart.GetPixel(x, y).ToArgb() == Color.Yellow.ToArgb())

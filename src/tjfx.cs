@@ -38,7 +38,7 @@ namespace yjtk
             dataGridView_tjfxb.DataSource = ds.Tables[0];
             //创建绘图空间
             Bitmap bit = new Bitmap(500, 500);
-            //创建Graphics对像for the bitmap
+            //为位图创建Graphics对象
             Graphics graphic = Graphics.FromImage(bit);
             //清空画面　设置背景色
             graphic.Clear(Color.Black);
